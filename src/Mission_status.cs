@@ -35,6 +35,7 @@ public class Mission_status : MonoBehaviour {
 				if(PlayerPrefs.GetInt("Missions_played") > 2 && PlayerPrefs.GetInt("rated") != 1)
 				{
 					rating.SetActive(true);
+					comp_s.SetActive(false);
 				}else{comp_s.SetActive(true);}
 				
 				failed_s.SetActive(false);
