@@ -55,7 +55,7 @@ public class Mission_status : MonoBehaviour {
 				Main_GUI.SetActive(false);
 			}
 			finished = true;
-				Instantiate(Resources.Load("housead"));
+				Instantiate(Resources.Load("housead")).name = "housead";
 		}
 	}
 

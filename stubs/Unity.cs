@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace UnityEngine {
 	public class Object {
 		public string name;
-		public static GameObject Instantiate(Object original) => new GameObject(original.name);
+		public static GameObject Instantiate(Object original) => new GameObject(original.name + "(Clone)");
 		public static void Destroy(GameObject obj) => GameObject.scene.Remove(obj);
 	}
 
