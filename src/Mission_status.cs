@@ -61,7 +61,7 @@ public class Mission_status : MonoBehaviour {
 
 	public void show_continue_btn()
 	{
-		if(!rating.gameObject.activeInHierarchy)
+		if(!rating.activeInHierarchy)
 		{
 			but.ResetToBeginning();
 			but.Play();

@@ -12,7 +12,6 @@ namespace UnityEngine {
 		public static List<GameObject> scene = new();
 		public bool activeInHierarchy = true;
 		public GameObject(string name) { this.name = name; scene.Add(this); }
-		public GameObject gameObject => this;
 		public void SetActive(bool value) => activeInHierarchy = value;
 		public static GameObject Find(string name) => scene.Find(o => o.name == name);
 	}
