@@ -1,5 +1,6 @@
 // Plain stand-ins for Unity, NGUI and the analytics plug-in.
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine {
 	public class Object {
@@ -18,7 +19,7 @@ namespace UnityEngine {
 
 	public class MonoBehaviour : Object {
 		public GameObject gameObject;
-		public void SendMessage(string name) => GetType().GetMethod(name, (System.Reflection.BindingFlags)52).Invoke(this, null);
+		public void SendMessage(string name) => GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
 	}
 
 	public static class PlayerPrefs {
